@@ -248,7 +248,7 @@ namespace Dorlevel.Online.v2.Main
                 {
                     cryptedtext = config.AppSettings.Settings["Configs"].Value;
                     cryptedtext = Tools.Base64Decode(cryptedtext);
-                    cryptedtext = Tools.Decrypt(cryptedtext, "");
+                    cryptedtext = Tools.Decrypt(cryptedtext, "ENCRYPTION_KEY_PLACEHOLDER");
                     configList = JsonConvert.DeserializeObject<List<ConfigModel>>(cryptedtext, new JsonSerializerSettings() { PreserveReferencesHandling = Newtonsoft.Json.PreserveReferencesHandling.Objects });
                 }
                 catch

@@ -207,7 +207,7 @@ namespace Dorlevel.Online.v2.Main
         {
             try
             {
-                if (SevkSekli == string.Empty) throw new Exception("Sevk Şeklini Seçiniz...");
+                if (string.IsNullOrEmpty(SevkSekli)) throw new Exception("Sevk Şeklini Seçiniz...");
                 if (gvSepet.SelectedRowsCount == 0) throw new Exception("Siparişe Çevirilecek Satır Bulunmadı");
                 int visibleIndex = 0;
                 string stokKodu = "";

@@ -7,8 +7,6 @@ using Dorlevel.Online.v2.Main.Models;
 using Newtonsoft.Json;
 using System.Collections.Specialized;
 using System.Net;
-using Dorlevel.Online.v2.Main.Classes;
-using Dorlevel.Online.v2.Toolbox.Classes;
 using System.Drawing.Imaging;
 
 namespace Dorlevel.Online.v2.Main

@@ -2,7 +2,6 @@
 
 using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using Dorlevel.Online.v2.Main.Models;

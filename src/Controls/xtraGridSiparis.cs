@@ -6,7 +6,7 @@ using System.Text;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using Dorlevel.Online.v2.Main.Models;
-using Dorlevel.Online.v2.ToolKit;
+using Dorlevel.Online.v2.Toolbox;
 using Newtonsoft.Json;
 
 namespace Dorlevel.Online.v2.Main.Controls
@@ -67,7 +67,7 @@ namespace Dorlevel.Online.v2.Main.Controls
                 {
                     try
                     {
-                        SipUstBilgiObject[sira].NOTLAR = Base64Func.Base64Decode(SipUstBilgiObject[sira].NOTLAR);
+                        SipUstBilgiObject[sira].NOTLAR = Tools.Base64Decode(SipUstBilgiObject[sira].NOTLAR);
                     }
                     catch
                     {
@@ -112,7 +112,7 @@ namespace Dorlevel.Online.v2.Main.Controls
                 {
                     try
                     {
-                        SipUstBilgiObject[sira].NOTLAR = Base64Func.Base64Decode(SipUstBilgiObject[sira].NOTLAR);
+                        SipUstBilgiObject[sira].NOTLAR = Tools.Base64Decode(SipUstBilgiObject[sira].NOTLAR);
                     }
                     catch
                     {
@@ -152,7 +152,7 @@ namespace Dorlevel.Online.v2.Main.Controls
 
         public void FilitreTemizle()
         {
-            sipUstbilgiModelBindingSource.Filter = "";
+            gridView1.ActiveFilterString = "";
         }
 
         /// <summary>
@@ -164,15 +164,15 @@ namespace Dorlevel.Online.v2.Main.Controls
             string filtre = string.Empty;
 
             if (SevkTarihi.HasValue)
-                filtre = string.Format(" sevk_tarihi between {0} and {1}", getSqlDate(SevkTarihi), getSqlDateBitis(SevkTarihi));
+                filtre = string.Format("[SEVK_TARIHI] Between (#{0}#, #{1}#)", getSqlDate(SevkTarihi), getSqlDateBitis(SevkTarihi));
 
             // A value of 0 or less means any shipping method.
             if (SevkSekli > 0)
             {
                 if (filtre.Length > 0)
-                    filtre = string.Format("{0} and {1} {2}", filtre, "sevk_sekli = ", SevkSekli);
+                    filtre = string.Format("{0} and {1} {2}", filtre, "[SEVK_SEKLI] = ", SevkSekli);
                 else
-                    filtre = string.Format("{0} {1} {2}", filtre, "sevk_sekli = ", SevkSekli);
+                    filtre = string.Format("{0} {1} {2}", filtre, "[SEVK_SEKLI] = ", SevkSekli);
             }
 
             // A null FisNo passes this test, so the null is coalesced below.
@@ -182,12 +182,12 @@ namespace Dorlevel.Online.v2.Main.Controls
                 // early.
                 string fisNoGuvenli = (FisNo ?? string.Empty).Replace("'", "''");
                 if (filtre.Length > 0)
-                    filtre = string.Format("{0} and {1} '%{2}%'", filtre, "siparis_no like ", fisNoGuvenli);
+                    filtre = string.Format("{0} and {1} '%{2}%'", filtre, "[SIPARIS_NO] Like ", fisNoGuvenli);
                 else
-                    filtre = string.Format("{0} {1} '%{2}%'", filtre, "siparis_no like ", fisNoGuvenli);
+                    filtre = string.Format("{0} {1} '%{2}%'", filtre, "[SIPARIS_NO] Like ", fisNoGuvenli);
             }
 
-            sipUstbilgiModelBindingSource.Filter = filtre;
+            gridView1.ActiveFilterString = filtre;
             this.Refresh();
         }
 
