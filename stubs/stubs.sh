@@ -20,8 +20,10 @@ stubs_wait_port() {
 
 stubs_start() {
   mkdir -p "$STUBS_RUN"
+  # A subject of its own, so that a certificate of another checkout trusted before is not taken
+  # for this one.
   if [ ! -f "$STUBS_RUN/cert.pem" ]; then
-    openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=online.example" \
+    openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=online.example/O=stand-in $(date +%s%N)" \
       -addext "subjectAltName=DNS:online.example" -addext "basicConstraints=critical,CA:TRUE" \
       -keyout "$STUBS_RUN/key.pem" -out "$STUBS_RUN/cert.pem" >/dev/null 2>&1
   fi

@@ -40,6 +40,14 @@ namespace Dorlevel.Online.v2.Tests
         {
             var is_ = new Thread(() =>
             {
+                // An exception that the program leaves to the window's loop fails the test
+                // instead of waiting in Mono's error dialog.
+                ThreadExceptionEventHandler yakala = (s, e) =>
+                {
+                    if (hata == null) hata = e.Exception;
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                };
+                Application.ThreadException += yakala;
                 var zaman = new System.Windows.Forms.Timer { Interval = 50 };
                 zaman.Tick += (s, e) => Tara();
                 zaman.Start();
@@ -48,6 +56,7 @@ namespace Dorlevel.Online.v2.Tests
                 finally
                 {
                     zaman.Stop();
+                    Application.ThreadException -= yakala;
                     // Disposed here, not by the finalizer at exit, where Mono's fonts are gone.
                     foreach (Form f in Application.OpenForms.Cast<Form>().Concat(Acilanlar).ToList()) f.Dispose();
                 }

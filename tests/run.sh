@@ -10,7 +10,7 @@ trap stubs_stop EXIT
 # The program keeps its settings in the config of the running executable: give the runner a copy
 # of its own, so that the tests' settings stay out of the package cache.
 rm -rf .run/xunit && mkdir -p .run/xunit
-cp ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/* .run/xunit/
+cp "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48/* .run/xunit/
 cp tests/bin/Debug/net48/*.dll tests/bin/Debug/net48/*.exe* .run/xunit/ 2>/dev/null
 cp src/bin/Debug/net48/Dorlevel.Online.v2.Main.exe.config .run/xunit/xunit.console.exe.config
 display=(); [ -n "${DISPLAY:-}" ] || display=(xvfb-run -a -s "-screen 0 1280x1024x24")
