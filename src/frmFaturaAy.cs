@@ -98,6 +98,7 @@ namespace Dorlevel.Online.v2.Main
 
                     XtraMessageBox.Show(String.Format("Hata : {0}", ex.Message));
                 }
+                frm.Dispose();
             }
 
             #endregion

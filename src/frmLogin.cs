@@ -59,7 +59,7 @@ namespace Dorlevel.Online.v2.Main
                 parameters.Add("kullanici_adi", txtKullaniciAdi.Text);
                 parameters.Add("sifre", txtSifre.Text);
                 using (WebClient client = new WebClient())
-                    donenDeger = client.UploadValues("http://data.accounting-service.example/service.login.php", parameters);
+                    donenDeger = client.UploadValues("https://data.accounting-service.example/service.login.php", parameters);
 
                 string result = Encoding.UTF8.GetString(donenDeger);
 
@@ -233,6 +233,7 @@ namespace Dorlevel.Online.v2.Main
                     break;
                 }
             }
+            SBIKey1.Close();
             return BrowserKurulu;
         }
         void AyarYukle()
@@ -380,8 +381,15 @@ namespace Dorlevel.Online.v2.Main
         {
             NameValueCollection parameters = new NameValueCollection();
 
-            using (WebClient client = new WebClient())
-                donenDeger = client.UploadValues("http://online.accounting-service.example/yeni/genelmesaj.php", parameters);
+            try
+            {
+                using (WebClient client = new WebClient())
+                    donenDeger = client.UploadValues("http://online.accounting-service.example/yeni/genelmesaj.php", parameters);
+            }
+            catch (WebException)
+            {
+                return;
+            }
             string result = Encoding.UTF8.GetString(donenDeger);
 
             if (result == "true")
@@ -410,8 +418,8 @@ namespace Dorlevel.Online.v2.Main
 
                 if (result == "true")
                 {
-                    WebClient wc = new WebClient();
-                    wc.DownloadFile("http://data.accounting-service.example/images/back.jpg", String.Format("{0}\\back.jpg", Application.StartupPath));
+                    using (WebClient wc = new WebClient())
+                        wc.DownloadFile("http://data.accounting-service.example/images/back.jpg", String.Format("{0}\\back.jpg", Application.StartupPath));
                 }
             }
             catch (Exception ex)
@@ -438,37 +446,44 @@ namespace Dorlevel.Online.v2.Main
 
         void frmLogin_Shown(object sender, EventArgs e)
         {
-            #region BackGroundKontrol
-
-            if (!File.Exists(String.Format("{0}\\{1}", Application.StartupPath, "back.jpg")))
+            // Sunucuya ulaşılamazsa pencere yine açılır; hata girişte gösterilir.
+            try
             {
-                WebClient wc = new WebClient();
-                wc.DownloadFile("http://data.accounting-service.example/images/back.jpg", String.Format("{0}\\back.jpg", Application.StartupPath));
-                wc.Dispose();
+                #region BackGroundKontrol
+
+                if (!File.Exists(String.Format("{0}\\{1}", Application.StartupPath, "back.jpg")))
+                {
+                    WebClient wc = new WebClient();
+                    wc.DownloadFile("http://data.accounting-service.example/images/back.jpg", String.Format("{0}\\back.jpg", Application.StartupPath));
+                    wc.Dispose();
+                }
+                CheckBackground();
+                ChangeBackground(String.Format("{0}\\back.jpg", Application.StartupPath));
+
+                #endregion
+
+                #region SERVICE KONTROL
+
+
+                NameValueCollection parameters = new NameValueCollection();
+                using (WebClient client = new WebClient())
+                    donenDeger = client.UploadValues("http://data.accounting-service.example/service.check.php", parameters);
+
+                string result = Encoding.UTF8.GetString(donenDeger);
+                if (result == "true")
+                {
+                    ServicePath = "http://online.accounting-service.example/yeni";
+                }
+                else
+                {
+                    ServicePath = "http://data.accounting-service.example/";
+                }
+
+                #endregion
             }
-            CheckBackground();
-            ChangeBackground(String.Format("{0}\\back.jpg", Application.StartupPath));
-
-            #endregion
-
-            #region SERVICE KONTROL
-
-
-            NameValueCollection parameters = new NameValueCollection();
-            using (WebClient client = new WebClient())
-                donenDeger = client.UploadValues("http://data.accounting-service.example/service.check.php", parameters);
-
-            string result = Encoding.UTF8.GetString(donenDeger);
-            if (result == "true")
+            catch (WebException)
             {
-                ServicePath = "http://online.accounting-service.example/yeni";
             }
-            else
-            {
-                ServicePath = "http://data.accounting-service.example/";
-            }
-
-            #endregion
             if (ProgramCheck())
             {
                 XtraMessageBox.Show("Program zaten çalışıyor", "Bilgi");

@@ -61,7 +61,7 @@ namespace Dorlevel.Online.v2.Main
             reqparm.Add("COMMAND", "sepetnogetir");
             using (WebClient wb = new WebClient())
             {
-                donenDeger = wb.UploadValues("http://online.example/yeni/service.plasiyerislem.php", reqparm);
+                donenDeger = wb.UploadValues("https://online.example/yeni/service.plasiyerislem.php", reqparm);
             }
             string responsebody = Encoding.UTF8.GetString(donenDeger);
 
@@ -245,6 +245,7 @@ namespace Dorlevel.Online.v2.Main
                 {
                     PreserveReferencesHandling = PreserveReferencesHandling.Objects
                 });
+                if (!_result.SiparisDurumu) throw new Exception("Siparişe Çevrilemedi");
                 DevExpress.XtraEditors.XtraMessageBox.Show(string.Format("Sepetteki ürünler siparişe çevrilmiştir.(Sipariş No:{0})", _result.Siparis_No), "Bilgi");
                 getData();
             }

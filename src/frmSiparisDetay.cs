@@ -50,7 +50,7 @@ namespace Dorlevel.Online.v2.Main
                 parametreler.Add("KULLANICI_ID", LoginData.id.ToString());
                 parametreler.Add("SIPARIS_NO", SetSiparisNo);
                 using (WebClient istemci = new WebClient())
-                    donenDeger = istemci.UploadValues("http://orders.example/yeni/service.sipkalem.php", parametreler);
+                    donenDeger = istemci.UploadValues("https://orders.example/yeni/service.sipkalem.php", parametreler);
 
                 string cevap = Encoding.UTF8.GetString(donenDeger);
                 List<SipKalemModel> kalemler = new List<SipKalemModel>();

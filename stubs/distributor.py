@@ -2,9 +2,10 @@
 """Stand-in for the distributor's PHP services (data.accounting-service.example,
 online.accounting-service.example, online.example, portal.example, orders.example), which cannot
 be had here. It listens on 127.0.0.1 as an HTTP proxy: the program reaches it through the
-http_proxy setting, and the one https:// URL arrives as CONNECT, whose TLS it ends with a local
-certificate. Every reply is worked out from the data file (sign-in checked, baskets changed,
-orders made from basket lines and listed, ...); changes live in memory for the run.
+http_proxy setting, and an https:// URL arrives as CONNECT, whose TLS it ends with a local
+certificate; the services in YALNIZ_TLS (password, orders) answer over TLS alone. Every reply is
+worked out from the data file (sign-in checked, baskets changed, orders made from basket lines
+and listed, ...); changes live in memory for the run.
 
     python3 distributor.py --port 18080 --data data/distributor.json [--cert c.pem --key k.pem]
 """
@@ -170,12 +171,12 @@ def firma_siparisleri(p):
 
 def sipustbilgi(p):
     rows = [tarihli(o) for o in firma_siparisleri(p) if o['BAKIYE']]
-    return js(rows) if rows else ''
+    return js(rows or None)
 
 
 def sipustbilgi_tum(p):
     rows = [tarihli(o) for o in firma_siparisleri(p)]
-    return js(rows) if rows else ''
+    return js(rows or None)
 
 
 def sipkalem(p):
@@ -228,6 +229,9 @@ YOLLAR = {
     ('orders.example', '/yeni/service.sipustbilgi.tum.yeni.php'): sipustbilgi_tum,
     ('orders.example', '/yeni/service.sipkalem.php'): sipkalem,
 }
+YALNIZ_TLS = {('data.accounting-service.example', '/service.login.php'),
+              ('online.example', '/yeni/service.plasiyerislem.php')} | {
+                  y for y in YOLLAR if y[0] == 'orders.example'}
 
 
 class Vekil(BaseHTTPRequestHandler):
@@ -263,6 +267,8 @@ class Vekil(BaseHTTPRequestHandler):
         islem = YOLLAR.get((host, yol))
         if islem is None:
             return self.cevapla(404, b'not found')
+        if self.tls_host is None and (host, yol) in YALNIZ_TLS:
+            return self.cevapla(403, b'https only')
         with LOCK:
             sonuc = islem(p)
         self.cevapla(200, sonuc.encode('utf-8'))

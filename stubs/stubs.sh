@@ -21,10 +21,11 @@ stubs_wait_port() {
 stubs_start() {
   mkdir -p "$STUBS_RUN"
   # A subject of its own, so that a certificate of another checkout trusted before is not taken
-  # for this one.
-  if [ ! -f "$STUBS_RUN/cert.pem" ]; then
+  # for this one; made anew when it lacks a host name that the program reaches over https.
+  if ! openssl x509 -in "$STUBS_RUN/cert.pem" -noout -ext subjectAltName 2>/dev/null | grep -q orders.example; then
     openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=online.example/O=stand-in $(date +%s%N)" \
-      -addext "subjectAltName=DNS:online.example" -addext "basicConstraints=critical,CA:TRUE" \
+      -addext "subjectAltName=DNS:online.example,DNS:data.accounting-service.example,DNS:orders.example" \
+      -addext "basicConstraints=critical,CA:TRUE" \
       -keyout "$STUBS_RUN/key.pem" -out "$STUBS_RUN/cert.pem" >/dev/null 2>&1
   fi
   cert-sync --user "$STUBS_RUN/cert.pem" >/dev/null

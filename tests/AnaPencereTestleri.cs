@@ -17,9 +17,10 @@ namespace Dorlevel.Online.v2.Tests
         static int Satir(GridView gorunum, string alan, object deger) { return Ekran.Sutun(gorunum, alan).IndexOf(deger); }
 
         [Fact]
-        public void J7_AcikSiparisler_NotlarCozulur_YeniOlanlarPembe_TumSiparislerGelir()
+        public void J7_AcikSiparisler_NotlarCozulur_YeniOlanlarPembe_TumSiparislerGelir_SiparissizFirmaBos()
         {
             string[] acik = null, tum = null;
+            int bosAcik = -1, bosTum = -1;
             string not1 = null, not2 = null;
             Color renk1 = Color.Empty, renk2 = Color.Empty;
             new Ekran().AnaPencere(1, f =>
@@ -33,6 +34,13 @@ namespace Dorlevel.Online.v2.Tests
                 Ekran.Tikla(f, "btnTumSiparisler");
                 tum = Ekran.Sutun(g, "SIPARIS_NO").Cast<string>().ToArray();
             });
+            // A firm with no orders: the services answer null.
+            var bos = new Ekran().AnaPencere(3, f =>
+            {
+                bosAcik = Siparisler(f).RowCount;
+                Ekran.Tikla(f, "btnTumSiparisler");
+                bosTum = Siparisler(f).RowCount;
+            });
 
             Assert.Contains("S000101", acik);
             Assert.DoesNotContain("S000103", acik);
@@ -42,6 +50,9 @@ namespace Dorlevel.Online.v2.Tests
             Assert.Equal(Color.LightPink, renk1);
             Assert.NotEqual(Color.LightPink, renk2);
             Assert.Contains("S000103", tum);
+            Assert.Empty(bos.Mesajlar);
+            Assert.Equal(0, bosAcik);
+            Assert.Equal(0, bosTum);
         }
 
         [Fact]

@@ -180,7 +180,9 @@ namespace Dorlevel.Online.v2.Tests
                 return new LoginObj { id = 1, kullanici_adi = "ahmet", sifre = "1234", firma_kodu = "120.01.001", firma_adi = "Yıldız Oto Yedek Parça", plasiyer_kodu = "P01" };
             if (id == 2)
                 return new LoginObj { id = 2, kullanici_adi = "mehmet", sifre = "abcd", firma_kodu = "120.01.002", firma_adi = "Kartal Otomotiv", plasiyer_kodu = "P02" };
-            return new LoginObj { id = 3, kullanici_adi = "zeynep", sifre = "5678", firma_kodu = "120.01.003", firma_adi = "Deniz Oto", plasiyer_kodu = "P03" };
+            if (id == 3)
+                return new LoginObj { id = 3, kullanici_adi = "zeynep", sifre = "5678", firma_kodu = "120.01.003", firma_adi = "Deniz Oto", plasiyer_kodu = "P03" };
+            return new LoginObj { id = 4, kullanici_adi = "ayse", sifre = "9012", firma_kodu = "120.01.004", firma_adi = "Güneş Oto", plasiyer_kodu = "P04" };
         }
 
         /// <summary>Removes the saved settings from the program's config file.</summary>

@@ -2,6 +2,7 @@ using System;
 using System.Configuration;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Windows.Forms;
 using Dorlevel.Online.v2.Main;
 using Dorlevel.Online.v2.Main.Models;
@@ -42,6 +43,17 @@ namespace Dorlevel.Online.v2.Tests
             Assert.Equal("Yılbaşı nedeniyle 31 Aralık günü sevkiyat yapılmayacaktır.", mesaj);
             Assert.Equal(typeof(frmLogin).Assembly.GetName().Version.ToString(), surum);
             Assert.Empty(ekran.Mesajlar);
+
+            // No server can be reached: the window opens all the same.
+            string kapaliSurum = null;
+            var kapali = new Ekran().Ne<frmLogin>(f => { kapaliSurum = Ekran.Alan<Control>(f, "lcVersion").Text; f.Close(); });
+            IWebProxy vekil = WebRequest.DefaultWebProxy;
+            WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:1");
+            try { kapali.Calistir(() => Application.Run(new frmLogin())); }
+            finally { WebRequest.DefaultWebProxy = vekil; }
+
+            Assert.Equal(surum, kapaliSurum);
+            Assert.Empty(kapali.Mesajlar);
         }
 
         [Fact]

@@ -1,4 +1,6 @@
+using System.Collections.Specialized;
 using System.Linq;
+using System.Net;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using Dorlevel.Online.v2.Main;
@@ -64,6 +66,26 @@ namespace Dorlevel.Online.v2.Tests
             Assert.StartsWith("Sepetteki ürünler siparişe çevrilmiştir.(Sipariş No:S", ekran.Mesajlar[2]);
             Assert.Equal(new object[] { "AM-300" }, kalan);
             Assert.Contains(ekran.Mesajlar[2].Split(':')[1].TrimEnd(')'), siparisler);
+        }
+
+        [Fact]
+        public void J9_SecilenSatirlar_SunucuSiparisiOlusturamazsaHataGosterilir()
+        {
+            var ekran = new Ekran().Ne<frmSepetDetay>(f =>
+            {
+                // Meanwhile the whole basket is ordered from another window of the same user.
+                using (WebClient istemci = new WebClient())
+                    istemci.UploadValues("http://online.example/yeni/service.sepet.php", new NameValueCollection {
+                        { "COMMAND", "SIPARIS" }, { "KULLANICI_ADI", "ayse" }, { "FIRMA_KODU", "120.01.004" },
+                        { "SEPET_NO", "SP-1004" }, { "SEVK_SEKLI", "1" }, { "SEVK_TARIHI", "" }, { "NOTLAR", "" } });
+                Yaz(f, "FA-900", "SEC", true);
+                f.icbeSevkSekli.SelectedIndex = 1;
+                Ekran.Tikla(f, "simpleButton2");
+                f.Close();
+            });
+            ekran.AnaPencere(4, f => Ekran.Tikla(f, "btnSepetim"));
+
+            Assert.Equal(new[] { "Siparişe Çevrilemedi" }, ekran.Mesajlar);
         }
 
         [Fact]

@@ -45,7 +45,7 @@ namespace Dorlevel.Online.v2.Main.Controls
             {
                 // This is a blocking call on the UI thread. Network errors propagate to the
                 // caller.
-                donenDeger = istemci.UploadValues("http://orders.example/yeni/service.sipustbilgi.yeni.php", parametreler);
+                donenDeger = istemci.UploadValues("https://orders.example/yeni/service.sipustbilgi.yeni.php", parametreler);
             }
 
             string cevap = Encoding.UTF8.GetString(donenDeger);
@@ -53,7 +53,7 @@ namespace Dorlevel.Online.v2.Main.Controls
             if (cevap != string.Empty)
             {
                 SipUstBilgiObject = JsonConvert.DeserializeObject<List<SipUstBilgiYeni>>(cevap,
-                    new JsonSerializerSettings { PreserveReferencesHandling = PreserveReferencesHandling.Objects }).ToArray();
+                    new JsonSerializerSettings { PreserveReferencesHandling = PreserveReferencesHandling.Objects })?.ToArray();
             }
             // Deserializing the literal "null" also yields null, so this guard covers both cases.
             if (SipUstBilgiObject == null)
@@ -94,14 +94,14 @@ namespace Dorlevel.Online.v2.Main.Controls
 
             using (WebClient istemci = new WebClient())
             {
-                donenDeger = istemci.UploadValues("http://orders.example/yeni/service.sipustbilgi.tum.yeni.php", parametreler);
+                donenDeger = istemci.UploadValues("https://orders.example/yeni/service.sipustbilgi.tum.yeni.php", parametreler);
             }
 
             string cevap = Encoding.UTF8.GetString(donenDeger);
             if (cevap != string.Empty)
             {
                 SipUstBilgiObject = JsonConvert.DeserializeObject<List<SipUstBilgiYeni>>(cevap,
-                    new JsonSerializerSettings { PreserveReferencesHandling = PreserveReferencesHandling.Objects }).ToArray();
+                    new JsonSerializerSettings { PreserveReferencesHandling = PreserveReferencesHandling.Objects })?.ToArray();
             }
             if (SipUstBilgiObject == null)
                 SipUstBilgiObject = new SipUstBilgiYeni[0];

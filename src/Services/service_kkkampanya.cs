@@ -66,6 +66,7 @@ namespace Dorlevel.Online.v2.Main.Services
         {
 
             string yazi = string.Empty;
+            System.Data.SqlClient.SqlDataReader reader = null;
             try
             {
                 // Connection State Check
@@ -75,47 +76,48 @@ namespace Dorlevel.Online.v2.Main.Services
                     sqlConn.Open();
                 }
                 System.Data.SqlClient.SqlCommand kampanya_cmd = new System.Data.SqlClient.SqlCommand("select * from kk_kampanya", sqlConn);
-                System.Data.SqlClient.SqlDataReader reader = kampanya_cmd.ExecuteReader();
+                reader = kampanya_cmd.ExecuteReader();
               
                 // Reaching this throw ends up in the catch below, so an empty table sets isError
-                // rather than reaching the caller.
+                // rather than reaching the caller; the reader is closed either way.
                 if (!reader.HasRows) throw new Exception("Kampanya Bilgisi Yok");
                 // Only the first row is used; any further rows are ignored.
                 reader.Read();
-                // The name is compared against the upper-case values below after ToUpper, so case
-                // does not matter, but a null BankaAdi throws and is caught as an error.
-                if (BankaAdi.ToUpper()== "AKBANK")
+                // The name is compared against the upper-case values below after ToUpperInvariant,
+                // so case does not matter in any culture, but a null BankaAdi throws and is caught
+                // as an error.
+                if (BankaAdi.ToUpperInvariant()== "AKBANK")
                 {
                     // Each bank has its own fixed column position; column 0 is skipped, so
                     // reordering the table columns changes which text each bank gets, and a NULL
                     // cell throws.
                     yazi = reader.GetString(1);
                 }
-                else if (BankaAdi.ToUpper()== "GARANTI")
+                else if (BankaAdi.ToUpperInvariant()== "GARANTI")
                 {
                     yazi = reader.GetString(2);
                 }
-                else if (BankaAdi.ToUpper()== "FINANS")
+                else if (BankaAdi.ToUpperInvariant()== "FINANS")
                 {
                     yazi = reader.GetString(3);
                 }
-                else if (BankaAdi.ToUpper()== "YAPIKREDI")
+                else if (BankaAdi.ToUpperInvariant()== "YAPIKREDI")
                 {
                     yazi = reader.GetString(4);
                 }
-                else if (BankaAdi.ToUpper()== "ISBANKASI")
+                else if (BankaAdi.ToUpperInvariant()== "ISBANKASI")
                 {
                     yazi = reader.GetString(5);
                 }
-
-                // The reader is closed only on success; if GetString throws, the reader stays open
-                // on the shared connection and the next ExecuteReader fails.
-                reader.Close();
             }
             catch (Exception sqlEx)
             {
                 isError = true;
                 ErrorEx = sqlEx;
+            }
+            finally
+            {
+                if (reader != null) reader.Close();
             }
 
             return yazi;
