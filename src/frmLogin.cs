@@ -534,7 +534,7 @@ namespace Dorlevel.Online.v2.Main
         private DevExpress.XtraEditors.LabelControl lblError;
         private DevExpress.XtraEditors.LabelControl lcVersion;
         private System.Windows.Forms.LinkLabel linkLabel1;
-        private System.Windows.Forms.ImageList ımageList1;
+        private System.Windows.Forms.ImageList imageList1;
         private DevExpress.XtraEditors.ImageComboBoxEdit icbeBrowserSelect;
         private DevExpress.XtraEditors.LabelControl labelControl3;
 
@@ -565,7 +565,7 @@ namespace Dorlevel.Online.v2.Main
             this.btnClose = new DevExpress.XtraEditors.SimpleButton();
             this.lcVersion = new DevExpress.XtraEditors.LabelControl();
             this.linkLabel1 = new System.Windows.Forms.LinkLabel();
-            this.ımageList1 = new System.Windows.Forms.ImageList(this.components);
+            this.imageList1 = new System.Windows.Forms.ImageList(this.components);
             this.icbeBrowserSelect = new DevExpress.XtraEditors.ImageComboBoxEdit();
             this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
             ((System.ComponentModel.ISupportInitialize)(this.styleController1)).BeginInit();
@@ -733,12 +733,12 @@ namespace Dorlevel.Online.v2.Main
             this.linkLabel1.Text = "Gizlilik ve Güvenlik  Politikası";
             this.linkLabel1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel1_LinkClicked);
             // 
-            // ımageList1
+            // imageList1
             // 
-            this.ımageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("ımageList1.ImageStream")));
-            this.ımageList1.TransparentColor = System.Drawing.Color.Transparent;
-            this.ımageList1.Images.SetKeyName(0, "1_chrome.png");
-            this.ımageList1.Images.SetKeyName(1, "1_firefox.png");
+            this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
+            this.imageList1.TransparentColor = System.Drawing.Color.Transparent;
+            this.imageList1.Images.SetKeyName(0, "1_chrome.png");
+            this.imageList1.Images.SetKeyName(1, "1_firefox.png");
             // 
             // icbeBrowserSelect
             // 
@@ -752,7 +752,7 @@ namespace Dorlevel.Online.v2.Main
             this.icbeBrowserSelect.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.ImageComboBoxItem[] {
             new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Chrome", false, 0),
             new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Firefox", true, 1)});
-            this.icbeBrowserSelect.Properties.SmallImages = this.ımageList1;
+            this.icbeBrowserSelect.Properties.SmallImages = this.imageList1;
             this.icbeBrowserSelect.Size = new System.Drawing.Size(118, 22);
             this.icbeBrowserSelect.TabIndex = 18;
             // 

@@ -40,7 +40,7 @@ namespace Dorlevel.Online.v2.Main.Controls
             this.colFATURA_NO = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colSEVK_SEKLI = new DevExpress.XtraGrid.Columns.GridColumn();
             this.repositoryItemImageComboBox1 = new DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox();
-            this.ımageCollection1 = new DevExpress.Utils.ImageCollection(this.components);
+            this.imageCollection1 = new DevExpress.Utils.ImageCollection(this.components);
             this.colSIPARIS_TARIHI = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colSEVK_TARIHI = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colFATURA_TARIHI = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -53,7 +53,7 @@ namespace Dorlevel.Online.v2.Main.Controls
             ((System.ComponentModel.ISupportInitialize)(this.sipUstBilgiYeniBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemImageComboBox1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ımageCollection1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imageCollection1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.sipUstbilgiModelBindingSource)).BeginInit();
             this.SuspendLayout();
             // 
@@ -176,18 +176,18 @@ namespace Dorlevel.Online.v2.Main.Controls
             new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Motorlu Kurye", "4", 4),
             new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Otobüs", "5", 3),
             new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Plasiyer Getirsin", "6", 5)});
-            this.repositoryItemImageComboBox1.LargeImages = this.ımageCollection1;
+            this.repositoryItemImageComboBox1.LargeImages = this.imageCollection1;
             this.repositoryItemImageComboBox1.Name = "repositoryItemImageComboBox1";
             // 
-            // ımageCollection1
+            // imageCollection1
             // 
-            this.ımageCollection1.ImageStream = ((DevExpress.Utils.ImageCollectionStreamer)(resources.GetObject("ımageCollection1.ImageStream")));
-            this.ımageCollection1.Images.SetKeyName(0, "ambar.png");
-            this.ımageCollection1.Images.SetKeyName(1, "aras.png");
-            this.ımageCollection1.Images.SetKeyName(2, "dolmus.png");
-            this.ımageCollection1.Images.SetKeyName(3, "1415736956_aiga_bus_on_grn_circle-128.png");
-            this.ımageCollection1.Images.SetKeyName(4, "1415737871_motorcycle.png");
-            this.ımageCollection1.Images.SetKeyName(5, "1418071584_running_man-128.png");
+            this.imageCollection1.ImageStream = ((DevExpress.Utils.ImageCollectionStreamer)(resources.GetObject("imageCollection1.ImageStream")));
+            this.imageCollection1.Images.SetKeyName(0, "ambar.png");
+            this.imageCollection1.Images.SetKeyName(1, "aras.png");
+            this.imageCollection1.Images.SetKeyName(2, "dolmus.png");
+            this.imageCollection1.Images.SetKeyName(3, "1415736956_aiga_bus_on_grn_circle-128.png");
+            this.imageCollection1.Images.SetKeyName(4, "1415737871_motorcycle.png");
+            this.imageCollection1.Images.SetKeyName(5, "1418071584_running_man-128.png");
             // 
             // colSIPARIS_TARIHI
             // 
@@ -263,7 +263,7 @@ namespace Dorlevel.Online.v2.Main.Controls
             ((System.ComponentModel.ISupportInitialize)(this.sipUstBilgiYeniBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemImageComboBox1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ımageCollection1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imageCollection1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.sipUstbilgiModelBindingSource)).EndInit();
             this.ResumeLayout(false);
 
@@ -274,7 +274,7 @@ namespace Dorlevel.Online.v2.Main.Controls
         public DevExpress.XtraGrid.GridControl gridControl1;
         public DevExpress.XtraGrid.Views.Grid.GridView gridView1;
         private System.Windows.Forms.BindingSource sipUstbilgiModelBindingSource;
-        private DevExpress.Utils.ImageCollection ımageCollection1;
+        private DevExpress.Utils.ImageCollection imageCollection1;
         private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox repositoryItemImageComboBox1;
         private System.Windows.Forms.BindingSource sipUstBilgiYeniBindingSource;
         private DevExpress.XtraGrid.Columns.GridColumn colID;
