@@ -220,20 +220,18 @@ namespace Dorlevel.Online.v2.Main
         {
             bool BrowserKurulu = false;
             // tarayıcının yüklü olup olmadığının belirlenmesi
-            RegistryKey sbiReg = Registry.LocalMachine;
-            RegistryKey SBIKey1 = sbiReg.OpenSubKey("SOFTWARE\\Clients\\StartMenuInternet");
-            string str;
-            string[] sbsrKeyNames = SBIKey1.GetSubKeyNames();
-            foreach (string reg in sbsrKeyNames)
+            RegistryKey localMachine = Registry.LocalMachine;
+            RegistryKey startMenuInternetKey = localMachine.OpenSubKey("SOFTWARE\\Clients\\StartMenuInternet");
+            string[] browserKeyNames = startMenuInternetKey.GetSubKeyNames();
+            foreach (string browserKeyName in browserKeyNames)
             {
-                str = reg;
-                if (str.ToLower().Contains(browserName.ToLower()))
+                if (browserKeyName.ToLower().Contains(browserName.ToLower()))
                 {
                     BrowserKurulu = true;
                     break;
                 }
             }
-            SBIKey1.Close();
+            startMenuInternetKey.Close();
             return BrowserKurulu;
         }
         void AyarYukle()
