@@ -9,7 +9,7 @@ using Xunit;
 namespace Dorlevel.Online.v2.Tests
 {
     /// <summary>The main window and what it starts: orders, filter, order detail, invoices,
-    /// balances, manufacturers, account tab, previous payments (J7, J8, J10-J15).</summary>
+    /// balances, manufacturers, account tab, previous payments.</summary>
     public class AnaPencereTestleri
     {
         static GridView Siparisler(frmYeniMain f) { return Ekran.Alan<GridView>(f.xtraGridSiparis1, "gridView1"); }
@@ -17,7 +17,7 @@ namespace Dorlevel.Online.v2.Tests
         static int Satir(GridView gorunum, string alan, object deger) { return Ekran.Sutun(gorunum, alan).IndexOf(deger); }
 
         [Fact]
-        public void J7_AcikSiparisler_NotlarCozulur_YeniOlanlarPembe_TumSiparislerGelir_SiparissizFirmaBos()
+        public void AcikSiparisler_NotlarCozulur_YeniOlanlarPembe_TumSiparislerGelir_SiparissizFirmaBos()
         {
             string[] acik = null, tum = null;
             int bosAcik = -1, bosTum = -1;
@@ -96,7 +96,7 @@ namespace Dorlevel.Online.v2.Tests
         }
 
         [Fact]
-        public void J8_SiparisSatirinaTiklaninca_DetayDegerleriVeKalemleriyleAcilir()
+        public void SiparisSatirinaTiklaninca_DetayDegerleriVeKalemleriyleAcilir()
         {
             frmSiparisDetay detay = null;
             object[] kalemler = null;
@@ -116,7 +116,7 @@ namespace Dorlevel.Online.v2.Tests
         }
 
         [Fact]
-        public void J10_J11_BuAyFaturalar_CiftTiklamaDetayAcar_FaturasizFirmaHataliIslem()
+        public void BuAyFaturalar_CiftTiklamaDetayAcar_FaturasizFirmaHataliIslem()
         {
             object[] faturalar = null, kalemler = null;
             frmCariDetay detay = null;
@@ -140,7 +140,7 @@ namespace Dorlevel.Online.v2.Tests
         }
 
         [Fact]
-        public void J12_J13_J14_TumBakiyelerUreticiListesiVeCariSekmesi()
+        public void TumBakiyelerUreticiListesiVeCariSekmesi()
         {
             object[] bakiyeler = null;
             int ureticiSatir = -1;
@@ -163,7 +163,7 @@ namespace Dorlevel.Online.v2.Tests
         }
 
         [Fact]
-        public void J15_OncekiOdemeyeCiftTiklaninca_DekontOdemeninDegerleriyleAcilir()
+        public void OncekiOdemeyeCiftTiklaninca_DekontOdemeninDegerleriyleAcilir()
         {
             string[] dekontlar = new string[2];
             var ekran = new Ekran();

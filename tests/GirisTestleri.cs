@@ -10,13 +10,13 @@ using Xunit;
 
 namespace Dorlevel.Online.v2.Tests
 {
-    /// <summary>Start, login window, licence prompt, sign-in and saved settings (J1-J6).</summary>
+    /// <summary>Start, login window, licence prompt, sign-in and saved settings.</summary>
     public class GirisTestleri
     {
         static string ArkaPlan { get { return string.Format("{0}\\back.jpg", Application.StartupPath); } }
 
         [Fact]
-        public void J1_Baslangic_GuncellemeReddedilinceGirisPenceresiAcilir()
+        public void Baslangic_GuncellemeReddedilinceGirisPenceresiAcilir()
         {
             Ekran.LisansliAyarKaydet();
             var ekran = new Ekran().Ne<frmLogin>(f => Ekran.Tikla(f, "btnClose")).Ne<frmGenelMesaj>(f => f.Close());
@@ -28,7 +28,7 @@ namespace Dorlevel.Online.v2.Tests
         }
 
         [Fact]
-        public void J2_GirisPenceresi_ArkaPlanGenelMesajSurumVeAyarlar()
+        public void GirisPenceresi_ArkaPlanGenelMesajSurumVeAyarlar()
         {
             Ekran.LisansliAyarKaydet();
             File.Delete(ArkaPlan);
@@ -57,7 +57,7 @@ namespace Dorlevel.Online.v2.Tests
         }
 
         [Fact]
-        public void J3_LisansYoksa_SorulurReddedilinceProgramBiter()
+        public void LisansYoksa_SorulurReddedilinceProgramBiter()
         {
             Ekran.AyarlariSil();
             var ekran = new Ekran()
@@ -79,7 +79,7 @@ namespace Dorlevel.Online.v2.Tests
         }
 
         [Fact]
-        public void J4_GirisYapilinca_AnaPencereAcilir_YanlisSifreReddedilir()
+        public void GirisYapilinca_AnaPencereAcilir_YanlisSifreReddedilir()
         {
             Ekran.LisansliAyarKaydet();
             string hataMetni = null;
@@ -110,7 +110,7 @@ namespace Dorlevel.Online.v2.Tests
         }
 
         [Fact]
-        public void J4_BeniHatirlaVeSifremiHatirla_SonrakiAcilistaGelir()
+        public void BeniHatirlaVeSifremiHatirla_SonrakiAcilistaGelir()
         {
             Ekran.LisansliAyarKaydet();
             var ilk = new Ekran()
@@ -138,7 +138,7 @@ namespace Dorlevel.Online.v2.Tests
         }
 
         [Fact]
-        public void J5_GizlilikBaglantisi_PolitikayiSaltOkunurAcar()
+        public void GizlilikBaglantisi_PolitikayiSaltOkunurAcar()
         {
             Ekran.LisansliAyarKaydet();
             frmGg politika = null;
@@ -155,7 +155,7 @@ namespace Dorlevel.Online.v2.Tests
         }
 
         [Fact]
-        public void J6_KapatDugmesi_ProgramiBitirir()
+        public void KapatDugmesi_ProgramiBitirir()
         {
             Ekran.LisansliAyarKaydet();
             frmLogin login = null;

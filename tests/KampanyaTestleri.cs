@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Dorlevel.Online.v2.Tests
 {
-    /// <summary>Card campaign texts from kk_kampanya through the SQL Server stand-in (J16).</summary>
+    /// <summary>Card campaign texts from kk_kampanya through the SQL Server stand-in.</summary>
     public class KampanyaTestleri
     {
         static service_kkkampanya Servis(string host)
@@ -19,7 +19,7 @@ namespace Dorlevel.Online.v2.Tests
         }
 
         [Fact]
-        public void J16_KampanyalarDugmesi_BesBankaninMetniniGosterir()
+        public void KampanyalarDugmesi_BesBankaninMetniniGosterir()
         {
             var ekran = new Ekran().AnaPencere(1, f => Ekran.Tikla(f, "btnKampanyalar"));
 

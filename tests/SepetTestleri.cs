@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Dorlevel.Online.v2.Tests
 {
-    /// <summary>The basket opened from the main window (J9); each test works on another user's
+    /// <summary>The basket opened from the main window; each test works on another user's
     /// basket of the stand-in's data.</summary>
     public class SepetTestleri
     {
@@ -24,7 +24,7 @@ namespace Dorlevel.Online.v2.Tests
         }
 
         [Fact]
-        public void J9_SecilenSatirlar_IskontoluToplamAdetDegisikligiSevkSekliVe100TLKurali()
+        public void SecilenSatirlar_IskontoluToplamAdetDegisikligiSevkSekliVe100TLKurali()
         {
             string ilkToplam = null, adetliToplam = null;
             bool[] hepsi = null, hicbiri = null;
@@ -69,7 +69,7 @@ namespace Dorlevel.Online.v2.Tests
         }
 
         [Fact]
-        public void J9_SecilenSatirlar_SunucuSiparisiOlusturamazsaHataGosterilir()
+        public void SecilenSatirlar_SunucuSiparisiOlusturamazsaHataGosterilir()
         {
             var ekran = new Ekran().Ne<frmSepetDetay>(f =>
             {
@@ -89,7 +89,7 @@ namespace Dorlevel.Online.v2.Tests
         }
 
         [Fact]
-        public void J9_SepetinTamami_SevkSekliIsterSipariseCevrilir()
+        public void SepetinTamami_SevkSekliIsterSipariseCevrilir()
         {
             object[] siparisler = null;
             var ekran = new Ekran().Ne<frmSepetDetay>(f =>
@@ -110,7 +110,7 @@ namespace Dorlevel.Online.v2.Tests
         }
 
         [Fact]
-        public void J9_SepetBirlestir_SatirlarPlasiyerSepetineGecer()
+        public void SepetBirlestir_SatirlarPlasiyerSepetineGecer()
         {
             int ilk = -1, sonra = -1;
             var ekran = new Ekran();
