@@ -199,10 +199,10 @@ namespace Dorlevel.Online.v2.Main.Controls
         {
             try
             {
-                string siparisNo = gridView1.GetFocusedRowCellDisplayText("SIPARIS_NO").ToString();
+                string siparisNo = gridView1.GetFocusedRowCellDisplayText("SIPARIS_NO");
 
                 frmSiparisDetay detay = new frmSiparisDetay();
-                detay.SetSevkSekli = gridView1.GetFocusedRowCellDisplayText("SEVK_SEKLI").ToString();
+                detay.SetSevkSekli = gridView1.GetFocusedRowCellDisplayText("SEVK_SEKLI");
                 if (gridView1.GetFocusedRowCellValue("SIPARIS_TARIHI") != null)
                     detay.SetSevkTarihi = gridView1.GetFocusedRowCellValue("SIPARIS_TARIHI").ToString();
                 detay.SetSiparisNo = siparisNo;
